@@ -1,0 +1,44 @@
+namespace MOSpeech_Chat.My.Resources
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Globalization;
+    using Microsoft.VisualBasic;
+    using Microsoft.VisualBasic.CompilerServices;
+    using System.Resources;
+
+    [StandardModule, HideModuleName, DebuggerNonUserCode, GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    internal sealed class Resources
+    {
+        private static ResourceManager resourceMan;
+        private static CultureInfo resourceCulture;
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static ResourceManager ResourceManager
+        {
+            get
+            {
+                if (object.ReferenceEquals(resourceMan, null))
+                {
+                    ResourceManager temp0 = new ResourceManager("MOSpeech_Chat.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp0;
+                }
+                return resourceMan;
+            }
+        }
+
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static CultureInfo Culture
+        {
+            get
+            {
+                return resourceCulture;
+            }
+            set
+            {
+                resourceCulture = value;
+            }
+        }
+    }
+}
