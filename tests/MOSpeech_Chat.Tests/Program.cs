@@ -53,5 +53,11 @@ namespace MOSpeech_Chat.Tests
             }
             return boxes.Count;
         }
+
+        // The description of an installed voice, as the program's speech engine gives it.
+        internal static string Voice(int index)
+        {
+            return new Sapi.SpVoice().GetVoices().Item(index).GetDescription();
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace MOSpeech_Chat.Tests
         [Fact]
         public void ToolbarChoicesSetTheirSettings()
         {
-            MySettings.Default.VoiceName = new Sapi.SpVoice().GetVoices().Item(0).GetDescription();
+            MySettings.Default.VoiceName = Program.Voice(0);
             string voice = null;
 
             Program.Run(0, form =>
@@ -19,7 +19,7 @@ namespace MOSpeech_Chat.Tests
                 form.TLS_V_VOL.SelectedItem = "2";
             });
 
-            Assert.Equal(new Sapi.SpVoice().GetVoices().Item(2).GetDescription(), voice);
+            Assert.Equal(Program.Voice(2), voice);
             Assert.Equal(voice, MySettings.Default.VoiceName);
             Assert.Equal(3, MySettings.Default.Rate);
             Assert.Equal(2, MySettings.Default.Volume);
@@ -28,7 +28,7 @@ namespace MOSpeech_Chat.Tests
         [Fact]
         public void ClosingTheProgramSavesTheSettings()
         {
-            MySettings.Default.VoiceName = new Sapi.SpVoice().GetVoices().Item(0).GetDescription();
+            MySettings.Default.VoiceName = Program.Voice(0);
 
             Program.Run(0, form => MySettings.Default.Rate = 7);
             MySettings.Default.Rate = 1;

@@ -17,7 +17,7 @@ namespace MOSpeech_Chat.Tests
             string wav = Path.Combine(Path.GetTempPath(), "mospeech-test.wav");
             File.Delete(wav);
             Environment.SetEnvironmentVariable("SPVOICE_WAV", wav);
-            MySettings.Default.VoiceName = new Sapi.SpVoice().GetVoices().Item(0).GetDescription();
+            MySettings.Default.VoiceName = Program.Voice(0);
             MySettings.Default.Rate = rate;
             MySettings.Default.Volume = volume;
             string left = null;

@@ -5,15 +5,10 @@ namespace MOSpeech_Chat.Tests
 
     public class StartTests
     {
-        private static string Voice(int index)
-        {
-            return new Sapi.SpVoice().GetVoices().Item(index).GetDescription();
-        }
-
         [Fact]
         public void StartOpensForm1WithItsToolbarFilledFromTheSettings()
         {
-            MySettings.Default.VoiceName = Voice(1);
+            MySettings.Default.VoiceName = Program.Voice(1);
             MySettings.Default.Rate = 4;
             MySettings.Default.Volume = 6;
             string title = null, voice = null, rate = null, volume = null;
@@ -36,7 +31,7 @@ namespace MOSpeech_Chat.Tests
             Assert.True(topMost);
             Assert.Equal(new Sapi.SpVoice().GetVoices().Count, voices);
             Assert.Equal(10, rates);
-            Assert.Equal(Voice(1), voice);
+            Assert.Equal(Program.Voice(1), voice);
             Assert.Equal("4", rate);
             Assert.Equal("6", volume);
         }
@@ -53,8 +48,8 @@ namespace MOSpeech_Chat.Tests
             int shown = Program.Run(1, form => voice = form.TLS_V_LIST.Text);
 
             Assert.Equal(1, shown);
-            Assert.Equal(Voice(0), voice);
-            Assert.Equal(Voice(0), MySettings.Default.VoiceName);
+            Assert.Equal(Program.Voice(0), voice);
+            Assert.Equal(Program.Voice(0), MySettings.Default.VoiceName);
             Assert.False(MySettings.Default.Launch_First);
         }
     }
