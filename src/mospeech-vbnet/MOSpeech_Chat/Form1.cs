@@ -1,7 +1,6 @@
 namespace MOSpeech_Chat
 {
     using System;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
@@ -74,13 +73,7 @@ namespace MOSpeech_Chat
             int loopTo = checked(VCount - 1);
             for (i = 0; i <= loopTo; i = checked(i + 1))
             {
-                object[] _L1;
-                bool[] _L2;
-                NewLateBinding.LateSet(SPVO2, null, "Voice", new object[] { NewLateBinding.LateGet(NewLateBinding.LateGet(SPVO2, null, "GetVoices", new object[0], null, null, null), null, "Item", _L1 = new object[] { i }, null, null, _L2 = new bool[] { true }) }, null, null);
-                if (_L2[0])
-                {
-                    i = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(_L1[0]), typeof(int));
-                }
+                NewLateBinding.LateSet(SPVO2, null, "Voice", new object[] { NewLateBinding.LateGet(NewLateBinding.LateGet(SPVO2, null, "GetVoices", new object[0], null, null, null), null, "Item", new object[] { i }, null, null, null) }, null, null);
 
                 string tmpV = Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(SPVO2, null, "voice", new object[0], null, null, null), null, "getdescription", new object[0], null, null, null));
                 if (Operators.CompareString(VNAME, tmpV, false) == 0)
@@ -144,16 +137,10 @@ namespace MOSpeech_Chat
             else
             {
                 anyVoice_Exists = true;
-                object[] _L1;
-                bool[] _L2;
                 int loopTo = checked((int)Math.Round(Conversions.ToDouble(Voice_Countx) - 1d));
                 for (IDColumn = 0; IDColumn <= loopTo; IDColumn = checked(IDColumn + 1))
                 {
-                    NewLateBinding.LateSet(Spv_Obj, null, "Voice", new object[] { NewLateBinding.LateGet(NewLateBinding.LateGet(Spv_Obj, null, "GetVoices", new object[0], null, null, null), null, "Item", _L1 = new object[] { IDColumn }, null, null, _L2 = new bool[] { true }) }, null, null);
-                    if (_L2[0])
-                    {
-                        IDColumn = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(_L1[0]), typeof(int));
-                    }
+                    NewLateBinding.LateSet(Spv_Obj, null, "Voice", new object[] { NewLateBinding.LateGet(NewLateBinding.LateGet(Spv_Obj, null, "GetVoices", new object[0], null, null, null), null, "Item", new object[] { IDColumn }, null, null, null) }, null, null);
 
                     string tmpV = Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(Spv_Obj, null, "voice", new object[0], null, null, null), null, "getdescription", new object[0], null, null, null));
                     Voices_In_PC.Add(tmpV, null, null, null);
@@ -197,22 +184,12 @@ namespace MOSpeech_Chat
                 int tyousei;
                 int VID = GetVoiceID(MOSpeech_Chat.My.MySettingsProperty.Settings.VoiceName);
                 tyousei = checked(MOSpeech_Chat.My.MySettingsProperty.Settings.Rate * 2 - 10); // 速度
-                object[] _L1;
-                bool[] _L2;
-                NewLateBinding.LateSet(Spv_Obj, null, "Voice", new object[] { NewLateBinding.LateGet(NewLateBinding.LateGet(Spv_Obj, null, "GetVoices", new object[0], null, null, null), null, "item", _L1 = new object[] { VID }, null, null, _L2 = new bool[] { true }) }, null, null);
-                if (_L2[0])
-                {
-                    VID = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(_L1[0]), typeof(int));
-                }
+                NewLateBinding.LateSet(Spv_Obj, null, "Voice", new object[] { NewLateBinding.LateGet(NewLateBinding.LateGet(Spv_Obj, null, "GetVoices", new object[0], null, null, null), null, "item", new object[] { VID }, null, null, null) }, null, null);
 
                 NewLateBinding.LateSet(Spv_Obj, null, "rate", new object[] { tyousei }, null, null);
                 tyousei = checked(MOSpeech_Chat.My.MySettingsProperty.Settings.Volume * 10);
                 NewLateBinding.LateSet(Spv_Obj, null, "volume", new object[] { tyousei }, null, null);
-                NewLateBinding.LateCall(Spv_Obj, null, "Speak", _L1 = new object[] { sp_str, 1 }, null, null, _L2 = new bool[] { true, false }, true);
-                if (_L2[0])
-                {
-                    sp_str = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(_L1[0]), typeof(string));
-                }
+                NewLateBinding.LateCall(Spv_Obj, null, "Speak", new object[] { sp_str, 1 }, null, null, null, true);
 
                 INPUT.Text = "";
             } // KeyCode = Return
