@@ -65,7 +65,6 @@ namespace MOSpeech_Chat
 
         private int GetVoiceID(string VNAME)
         {
-            int GetVoiceID;
             int i;
             int VCheck = 0;
             object SPVO2 = Interaction.CreateObject("Sapi.SpVoice", "");
@@ -80,14 +79,13 @@ namespace MOSpeech_Chat
                 {
                     VCheck = i;
                     break;
-                } // Operators.CompareString
+                }
 
             } // 発声デバイスのオブジェクト数 loop
 
-            GetVoiceID = VCheck;
             SPVO2 = null;
 
-            return GetVoiceID;
+            return VCheck;
         }
 
         private void OpeningCheck()
@@ -156,9 +154,9 @@ namespace MOSpeech_Chat
                     if (Operators.CompareString(MOSpeech_Chat.My.MySettingsProperty.Settings.VoiceName, tmpV, false) == 0)
                     {
                         myVC_Exist = true;
-                    } // == 0
+                    }
                 } // Voice_Item
-            } // Conversions.ToString(Voice_Countx)
+            }
 
             if (!anyVoice_Exists)
             {
