@@ -120,22 +120,22 @@ namespace MOSpeech_Chat
             int check_Voices_Result;
             int IDColumn;
             bool myVC_Exist;
-            string Voice_Countx;
+            string Voice_Count;
             bool SaveData_Exist;
 
             check_Voices_Result = 0;
             anyVoice_Exists = false;
             SaveData_Exist = false;
             myVC_Exist = false;
-            Voice_Countx = Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(Spv_Obj, null, "GetVoices", new object[0], null, null, null), null, "count", new object[0], null, null, null));
-            if (Operators.CompareString(Voice_Countx, Conversions.ToString(0), false) == 0)
+            Voice_Count = Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(Spv_Obj, null, "GetVoices", new object[0], null, null, null), null, "count", new object[0], null, null, null));
+            if (Operators.CompareString(Voice_Count, Conversions.ToString(0), false) == 0)
             {
                 anyVoice_Exists = false;
             }
             else
             {
                 anyVoice_Exists = true;
-                int loopTo = checked((int)Math.Round(Conversions.ToDouble(Voice_Countx) - 1d));
+                int loopTo = checked((int)Math.Round(Conversions.ToDouble(Voice_Count) - 1d));
                 for (IDColumn = 0; IDColumn <= loopTo; IDColumn = checked(IDColumn + 1))
                 {
                     NewLateBinding.LateSet(Spv_Obj, null, "Voice", new object[] { NewLateBinding.LateGet(NewLateBinding.LateGet(Spv_Obj, null, "GetVoices", new object[0], null, null, null), null, "Item", new object[] { IDColumn }, null, null, null) }, null, null);
