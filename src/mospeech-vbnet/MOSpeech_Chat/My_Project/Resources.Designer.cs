@@ -21,8 +21,7 @@ namespace MOSpeech_Chat.My.Resources
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager temp0 = new ResourceManager("MOSpeech_Chat.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp0;
+                    resourceMan = new ResourceManager("MOSpeech_Chat.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
