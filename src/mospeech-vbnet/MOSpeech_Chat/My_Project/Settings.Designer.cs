@@ -7,7 +7,6 @@ namespace MOSpeech_Chat.My
     using System.ComponentModel.Design;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
-    using System.Threading;
     using System.Windows.Forms;
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.ApplicationServices;
@@ -30,7 +29,7 @@ namespace MOSpeech_Chat.My
     internal sealed class MySettings : ApplicationSettingsBase
     {
         private static bool addedHandler;
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
         private static MySettings defaultInstance = ((MySettings)(SettingsBase.Synchronized(new MySettings())));
 
         [DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -48,23 +47,12 @@ namespace MOSpeech_Chat.My
             {
                 if (!addedHandler)
                 {
-                    object obj2 = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj2);
-                    bool lockTaken = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        Monitor.Enter(obj2, ref lockTaken);
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += new ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
-                        }
-                    }
-                    finally
-                    {
-                        if (lockTaken)
-                        {
-                            Monitor.Exit(obj2);
                         }
                     }
                 }
