@@ -128,7 +128,7 @@ namespace MOSpeech_Chat
             SaveData_Exist = false;
             myVC_Exist = false;
             Voice_Count = Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(Spv_Obj, null, "GetVoices", new object[0], null, null, null), null, "count", new object[0], null, null, null));
-            if (Operators.CompareString(Voice_Count, Conversions.ToString(0), false) == 0)
+            if (Operators.CompareString(Voice_Count, "0", false) == 0)
             {
                 anyVoice_Exists = false;
             }
